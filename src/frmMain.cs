@@ -18,6 +18,10 @@ namespace New_Computer_Desginer_v2 {
         /// The current product version.
         /// </summary>
         public string ncd_productversion = Application.ProductVersion.ToString();
+        /// <summary>
+        /// The product name, shown as the window title.
+        /// </summary>
+        public string ncd_productname = "New Computer Designer";
 
         //App Data
         /// <summary>
@@ -53,6 +57,26 @@ namespace New_Computer_Desginer_v2 {
         /// The path of the reports appdata path.
         /// </summary>
         public string appReports = null;
+        /// <summary>
+        /// The path of the component data files.
+        /// </summary>
+        public string appComponents = null;
+        /// <summary>
+        /// The path of the package files.
+        /// </summary>
+        public string appPackages = null;
+        /// <summary>
+        /// The path of the statistics file.
+        /// </summary>
+        private string ncd_statsfile = null;
+        /// <summary>
+        /// The path of the registration file.
+        /// </summary>
+        private string ncd_registerfile = null;
+        /// <summary>
+        /// The path of the settings file.
+        /// </summary>
+        private string ncd_settingsfile = null;
 
         //ncd_settings
         private string skins_current = "";
@@ -76,6 +100,9 @@ namespace New_Computer_Desginer_v2 {
             ncd_statsfile = appData + "stats.xml";
             ncd_registerfile = appData + "registration.xml";
             ncd_settingsfile = appData + "settings.xml";
+
+            ofdNewComputer.InitialDirectory = appProfiles;
+            sfdNewComputer.InitialDirectory = appProfiles;
         }
         /// <summary>
         /// Fired when the main application form is loaded.
