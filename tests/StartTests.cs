@@ -51,7 +51,7 @@ public class StartTests
             Assert.StartsWith("This application was last run on: ", ncd.Get<Label>("lblWelcome_Stats_LastUse").Text);
             Assert.Equal("Number of Computers Designed: 0", ncd.Get<Label>("lblWelcome_Stats_ComputerDesigned").Text);
             Assert.Equal("Number of Generated Reports: 0", ncd.Get<Label>("lblWelcome_Stats_GeneratedReports").Text);
-            Assert.StartsWith("An error occured while loading credits", ncd.Get<TextBox>("tbWelcome_Credits").Text);
+            Assert.Equal(File.ReadAllText(ncd.Form.appPackages + "credits.ncdpackage"), ncd.Get<TextBox>("tbWelcome_Credits").Text);
         }
     }
 }
