@@ -863,10 +863,10 @@ namespace New_Computer_Desginer_v2
                     settings.Encoding = Encoding.UTF8;
                     settings.Indent = true;
                     settings.IndentChars = ("    ");
-                    // Writes the registration file into the NCD.Data folder under the startup
-                    // path. Only Win32Exception is caught, so other errors, such as an I/O error
-                    // or a missing folder, are passed on to the caller.
-                    string path = Application.StartupPath + @"\NCD.Data\registration.xml";
+                    // Writes the registration file that registration() reads. Only
+                    // Win32Exception is caught, so other errors, such as an I/O error or a
+                    // missing folder, are passed on to the caller.
+                    string path = ncd_registerfile;
                     XmlWriter writer = XmlWriter.Create(path, settings);
 
                     writer.WriteStartDocument();
