@@ -119,7 +119,34 @@ namespace New_Computer_Desginer_v2
             // only the message below is shown.
             if (lvProfiles.SelectedItems.Count > 1)
             {
-                
+                // The selection is copied first, as hiding the computers panel clears it. The view
+                // is shown before it is filled, since Mono leaves out the column headers of a list
+                // that is filled before it was first shown.
+                ListViewItem[] profiles = new ListViewItem[lvProfiles.SelectedItems.Count];
+                lvProfiles.SelectedItems.CopyTo(profiles, 0);
+                hide_panels();
+                pnlCompare.Visible = true;
+                pnlCompare.Dock = DockStyle.Fill;
+                lvCompare.Items.Clear();
+
+                // Each selected profile is opened and summarised in turn, and its summary rows,
+                // the total included, are copied under the profile's name. The designer is left
+                // holding the last profile read.
+                foreach (ListViewItem Item in profiles)
+                {
+                    open_file(appProfiles + Item.Text);
+                    computerdesigner_generatereport();
+
+                    foreach (ListViewItem row in lvNCDSummary.Items)
+                    {
+                        ListViewItem compare = new ListViewItem();
+                        compare.Text = Item.Text;
+                        compare.SubItems.Add(row.Text);
+                        compare.SubItems.Add(row.SubItems[1].Text);
+                        compare.SubItems.Add(row.SubItems[2].Text);
+                        lvCompare.Items.Add(compare);
+                    }
+                }
             }
             else
             {

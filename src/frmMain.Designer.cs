@@ -188,6 +188,13 @@ namespace New_Computer_Desginer_v2
             this.llSettings_ClearRegistration = new System.Windows.Forms.LinkLabel();
             this.llSettings_ClearStatistics = new System.Windows.Forms.LinkLabel();
             this.pnlSettings = new System.Windows.Forms.Panel();
+            this.lvCompare = new System.Windows.Forms.ListView();
+            this.chCompare_Profile = new System.Windows.Forms.ColumnHeader();
+            this.chCompare_Component = new System.Windows.Forms.ColumnHeader();
+            this.chCompare_Model = new System.Windows.Forms.ColumnHeader();
+            this.chCompare_Cost = new System.Windows.Forms.ColumnHeader();
+            this.llCompare_Complete = new System.Windows.Forms.LinkLabel();
+            this.pnlCompare = new System.Windows.Forms.Panel();
             this.ofdNewComputer = new System.Windows.Forms.OpenFileDialog();
             this.sfdNewComputer = new System.Windows.Forms.SaveFileDialog();
             this.timerNewComputer = new System.Windows.Forms.Timer(this.components);
@@ -203,6 +210,7 @@ namespace New_Computer_Desginer_v2
             this.pnlSaveReport.SuspendLayout();
             this.pnlReports.SuspendLayout();
             this.pnlSettings.SuspendLayout();
+            this.pnlCompare.SuspendLayout();
             this.SuspendLayout();
             // 
             // newToolStripMenuItem
@@ -1546,6 +1554,56 @@ namespace New_Computer_Desginer_v2
             this.pnlSettings.Name = "pnlSettings";
             this.pnlSettings.Size = new System.Drawing.Size(640, 576);
             // 
+            // lvCompare
+            // 
+            this.lvCompare.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.chCompare_Profile,
+            this.chCompare_Component,
+            this.chCompare_Model,
+            this.chCompare_Cost});
+            this.lvCompare.FullRowSelect = true;
+            this.lvCompare.HideSelection = false;
+            this.lvCompare.Location = new System.Drawing.Point(8, 8);
+            this.lvCompare.Name = "lvCompare";
+            this.lvCompare.Size = new System.Drawing.Size(620, 510);
+            this.lvCompare.View = System.Windows.Forms.View.Details;
+            // 
+            // chCompare_Profile
+            // 
+            this.chCompare_Profile.Text = "Profile";
+            this.chCompare_Profile.Width = 160;
+            // 
+            // chCompare_Component
+            // 
+            this.chCompare_Component.Text = "Component";
+            this.chCompare_Component.Width = 120;
+            // 
+            // chCompare_Model
+            // 
+            this.chCompare_Model.Text = "Model";
+            this.chCompare_Model.Width = 220;
+            // 
+            // chCompare_Cost
+            // 
+            this.chCompare_Cost.Text = "Cost";
+            this.chCompare_Cost.Width = 80;
+            // 
+            // llCompare_Complete
+            // 
+            this.llCompare_Complete.AutoSize = true;
+            this.llCompare_Complete.Location = new System.Drawing.Point(8, 525);
+            this.llCompare_Complete.Name = "llCompare_Complete";
+            this.llCompare_Complete.Text = "Complete";
+            this.llCompare_Complete.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llCompare_Complete_LinkClicked);
+            // 
+            // pnlCompare
+            // 
+            this.pnlCompare.Controls.Add(this.lvCompare);
+            this.pnlCompare.Controls.Add(this.llCompare_Complete);
+            this.pnlCompare.Location = new System.Drawing.Point(160, 24);
+            this.pnlCompare.Name = "pnlCompare";
+            this.pnlCompare.Size = new System.Drawing.Size(640, 576);
+            // 
             // ofdNewComputer
             // 
             this.ofdNewComputer.Filter = "New Computer Designer Files (*.ncdf)|*.ncdf";
@@ -1571,6 +1629,7 @@ namespace New_Computer_Desginer_v2
             this.Controls.Add(this.pnlSaveReport);
             this.Controls.Add(this.pnlReports);
             this.Controls.Add(this.pnlSettings);
+            this.Controls.Add(this.pnlCompare);
             this.Controls.Add(this.pnlNavigation);
             this.Controls.Add(this.ncdMenu);
             this.MainMenuStrip = this.ncdMenu;
@@ -1601,6 +1660,8 @@ namespace New_Computer_Desginer_v2
             this.pnlReports.PerformLayout();
             this.pnlSettings.ResumeLayout(false);
             this.pnlSettings.PerformLayout();
+            this.pnlCompare.ResumeLayout(false);
+            this.pnlCompare.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -1772,6 +1833,13 @@ namespace New_Computer_Desginer_v2
         private System.Windows.Forms.LinkLabel llSettings_ClearRegistration;
         private System.Windows.Forms.LinkLabel llSettings_ClearStatistics;
         private System.Windows.Forms.Panel pnlSettings;
+        private System.Windows.Forms.ListView lvCompare;
+        private System.Windows.Forms.ColumnHeader chCompare_Profile;
+        private System.Windows.Forms.ColumnHeader chCompare_Component;
+        private System.Windows.Forms.ColumnHeader chCompare_Model;
+        private System.Windows.Forms.ColumnHeader chCompare_Cost;
+        private System.Windows.Forms.LinkLabel llCompare_Complete;
+        private System.Windows.Forms.Panel pnlCompare;
         private System.Windows.Forms.OpenFileDialog ofdNewComputer;
         private System.Windows.Forms.SaveFileDialog sfdNewComputer;
         private System.Windows.Forms.Timer timerNewComputer;

@@ -691,6 +691,7 @@ namespace New_Computer_Desginer_v2 {
             pnlSettings.Visible = false;
             pnlRegistration.Visible = false;
             pnlSaveReport.Visible = false;
+            pnlCompare.Visible = false;
             lvReports.SelectedItems.Clear();
             pnlNavigation_DesignedComputers.Visible = false;
         }
