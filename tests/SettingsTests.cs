@@ -1,0 +1,27 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+/// <summary>
+/// The settings page.
+/// </summary>
+public class SettingsTests
+{
+    [Fact]
+    public void ErrorReportingCheckBoxExcludesAndIncludesTheProgram()
+    {
+        using (var ncd = new NcdForm().Load())
+        {
+            string list = ncd.Root + "wer-excluded.txt";
+            Environment.SetEnvironmentVariable("NCD_WER_LIST", list);
+            CheckBox box = ncd.Get<CheckBox>("cbSettings_ErrorReporting");
+
+            box.Checked = true;
+            Assert.Equal(new[] { Application.ExecutablePath }, File.ReadAllLines(list));
+
+            box.Checked = false;
+            Assert.Empty(File.ReadAllLines(list));
+        }
+    }
+}
