@@ -51,4 +51,28 @@ public class ComputersTests
             Assert.False(ncd.Get<Panel>("pnlCompare").Visible);
         }
     }
+
+    [Fact]
+    public void ProfilesListOnlyDesignsAndTheSelectionSetsTheLinks()
+    {
+        using (var ncd = new NcdForm().Load())
+        {
+            System.IO.File.WriteAllText(ncd.Form.appProfiles + "a.ncdf", "12345");
+            System.IO.File.WriteAllText(ncd.Form.appProfiles + "b.ncdf", "123");
+            System.IO.File.WriteAllText(ncd.Form.appProfiles + "notes.txt", "x");
+            ncd.Click("llNavigation_DesignedComputers_LinkClicked");
+
+            ListView profiles = ncd.Get<ListView>("lvProfiles");
+            Assert.Equal(new[] { "a.ncdf 5", "b.ncdf 3" }, profiles.Items.Cast<ListViewItem>().Select(i => string.Join(" ", Row(i))).OrderBy(r => r));
+            Assert.Equal("Number of Computers Designed: 2", ncd.Get<Label>("lblWelcome_Stats_ComputerDesigned").Text);
+
+            LinkLabel openGoto = ncd.Get<LinkLabel>("llComputers_OpenGoto"), delete = ncd.Get<LinkLabel>("llComputers_Delete"), compare = ncd.Get<LinkLabel>("llComputers_Compare");
+            profiles.Items[0].Selected = true;
+            Assert.True(openGoto.Enabled && delete.Enabled && !compare.Enabled);
+            profiles.Items[1].Selected = true;
+            Assert.True(delete.Enabled && compare.Enabled);
+            profiles.SelectedItems.Clear();
+            Assert.False(openGoto.Enabled || delete.Enabled || compare.Enabled);
+        }
+    }
 }

@@ -24,4 +24,21 @@ public class SettingsTests
             Assert.Empty(File.ReadAllLines(list));
         }
     }
+
+    [Fact]
+    public void QuickViewOffIsKeptInTheSettingsFile()
+    {
+        using (var ncd = new NcdForm().Load())
+        {
+            ncd.Get<CheckBox>("cbSettings_Reports_EnableQuickView").Checked = false;
+            Assert.Equal(0, ncd.Get<int>("reports_quickviewenabled"));
+            ncd.Form.Close();
+            Assert.Contains("<QuickView_Enable>False</QuickView_Enable>", File.ReadAllText(ncd.Root + "Data/settings.xml"));
+
+            ncd.Form = ncd.Create();
+            ncd.Load();
+            Assert.False(ncd.Get<CheckBox>("cbSettings_Reports_EnableQuickView").Checked);
+            Assert.Equal(0, ncd.Get<int>("reports_quickviewenabled"));
+        }
+    }
 }

@@ -4,7 +4,7 @@ using New_Computer_Desginer_v2;
 using Xunit;
 
 /// <summary>
-/// Jobs 1 and 2: the first-run setup dialog and the welcome screen.
+/// The first-run setup dialog, the welcome screen, navigation and statistics.
 /// </summary>
 public class StartTests
 {
@@ -52,6 +52,47 @@ public class StartTests
             Assert.Equal("Number of Computers Designed: 0", ncd.Get<Label>("lblWelcome_Stats_ComputerDesigned").Text);
             Assert.Equal("Number of Generated Reports: 0", ncd.Get<Label>("lblWelcome_Stats_GeneratedReports").Text);
             Assert.Equal(File.ReadAllText(ncd.Form.appPackages + "credits.ncdpackage"), ncd.Get<TextBox>("tbWelcome_Credits").Text);
+        }
+    }
+
+    [Fact]
+    public void EachNavigationLinkShowsItsPanelAlone()
+    {
+        string[] panels = { "pnlWelcome", "pnlRegistration", "pnlComputers", "pnlNewComputer", "pnlSaveReport", "pnlReports", "pnlSettings", "pnlCompare" };
+        using (var ncd = new NcdForm().Load())
+        {
+            foreach (string[] link in new[] {
+                new[] { "llNavigation_ComputerDesigner_LinkClicked", "pnlNewComputer" },
+                new[] { "linkLabel1_LinkClicked_3", "pnlWelcome" },
+                new[] { "llNavigation_DesignedComputers_LinkClicked", "pnlComputers" },
+                new[] { "llNavigation_Reports_LinkClicked", "pnlReports" },
+                new[] { "llNavigation_Settings_LinkClicked", "pnlSettings" },
+                new[] { "llWelcome_Register_LinkClicked", "pnlRegistration" },
+                new[] { "llComputerDesigner_SaveReport_LinkClicked", "pnlSaveReport" } })
+            {
+                ncd.Click(link[0]);
+                foreach (string panel in panels)
+                    Assert.True(ncd.Get<Panel>(panel).Visible == (panel == link[1]), link[0] + " " + panel);
+                Assert.Equal(link[1] == "pnlNewComputer", ncd.Get<Panel>("pnlNavigation_DesignedComputers").Visible);
+                Assert.Equal(DockStyle.Fill, ncd.Get<Panel>(link[1]).Dock);
+            }
+        }
+    }
+
+    [Fact]
+    public void EachLoadAndCloseCountsOneUseAndKeepsTheFirstUse()
+    {
+        using (var ncd = new NcdForm())
+        {
+            string stats = ncd.Root + "Data/stats.xml";
+            ncd.Load().Form.Close();
+            var first = System.Xml.Linq.XElement.Load(stats).Element("Statistics");
+            ncd.Form = ncd.Create();
+            ncd.Load().Form.Close();
+            var second = System.Xml.Linq.XElement.Load(stats).Element("Statistics");
+
+            Assert.Equal((int)first.Element("NumberOfUses") + 1, (int)second.Element("NumberOfUses"));
+            Assert.Equal((string)first.Element("FirstUse"), (string)second.Element("FirstUse"));
         }
     }
 }
