@@ -99,7 +99,7 @@ public class DesignerTests
             ncd.Get<TextBox>("tbOD_Model").Text = "Drive";
             ncd.Get<TextBox>("tbOD_Cost").Text = "20";
             ncd.Click("btnOD_Add_Click");
-            Assert.Equal(1, drives.Items.Count);
+            Assert.Single(drives.Items);
             ncd.Get<TextBox>("tbOD_Company").Text = "Acme";
             ncd.Click("btnOD_Add_Click");
             Assert.Equal(new[] { "Acme", "Drive", "20" }, Row(drives.Items[1]));
@@ -109,7 +109,7 @@ public class DesignerTests
             ncd.Get<TextBox>("tbMISC_Cost").Text = "30";
             ncd.Get<TextBox>("tbMISC_Model").Text = "";
             ncd.Click("btnMISC_Add_Click");
-            Assert.Equal(1, misc.Items.Count);
+            Assert.Single(misc.Items);
 
             drives.Items[0].Selected = true;
             Assert.True(ncd.Get<Button>("btnOD_Remove").Enabled);

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Windows.Forms;
 using New_Computer_Desginer_v2;
@@ -13,21 +14,16 @@ public class StartTests
     {
         using (var ncd = new NcdForm(false))
         {
-            var setup = new frmSetup();
-            setup.appDataRoot = ncd.Root + "NCD/";
-            setup.appData = ncd.Root + "NCD/Data/";
-            setup.appProfiles = ncd.Root + "NCD/Profiles/";
-            setup.appReports = ncd.Root + "NCD/Reports/";
+            string root = ncd.Root + "NCD/";
+            Func<frmSetup> create = () => new frmSetup { appDataRoot = root, appData = root + "Data/", appProfiles = root + "Profiles/", appReports = root + "Reports/" };
 
-            NcdForm.Invoke(setup, "btnSetup_Cancel_Click", setup, System.EventArgs.Empty);
+            frmSetup setup = create();
+            NcdForm.Invoke(setup, "btnSetup_Cancel_Click", setup, EventArgs.Empty);
             Assert.Equal(DialogResult.Cancel, setup.DialogResult);
-            Assert.False(Directory.Exists(setup.appDataRoot));
+            Assert.False(Directory.Exists(root));
 
-            setup = new frmSetup();
-            setup.appData = ncd.Root + "NCD/Data/";
-            setup.appProfiles = ncd.Root + "NCD/Profiles/";
-            setup.appReports = ncd.Root + "NCD/Reports/";
-            NcdForm.Invoke(setup, "btnSetup_OK_Click", setup, System.EventArgs.Empty);
+            setup = create();
+            NcdForm.Invoke(setup, "btnSetup_OK_Click", setup, EventArgs.Empty);
             Assert.Equal(DialogResult.OK, setup.DialogResult);
             Assert.True(Directory.Exists(setup.appData));
             Assert.True(Directory.Exists(setup.appProfiles));

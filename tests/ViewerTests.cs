@@ -20,7 +20,7 @@ public class ViewerTests
         // The running program here is the test host, so the viewer that the build puts beside
         // the tests is copied beside it for as long as the test needs.
         string viewer = Path.Combine(Application.StartupPath, "NCD Viewer.exe");
-        Assert.False(File.Exists(viewer));
+        File.Delete(viewer);
         Assert.False(ViewerLinkShown());
         File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NCD Viewer.exe"), viewer);
         try
