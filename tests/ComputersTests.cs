@@ -16,11 +16,6 @@ public class ComputersTests
         ncd.Call("save_file", ncd.Form.appProfiles + name);
     }
 
-    static string[] Row(ListViewItem item)
-    {
-        return item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
-    }
-
     [Fact]
     public void CompareListsEachProfileWithItsTotalAndCompleteReturns()
     {
@@ -40,8 +35,8 @@ public class ComputersTests
             for (int p = 0; p < 2; p++)
             {
                 string name = profiles.Items[p].Text, cost = name == "a.ncdf" ? "200" : "300";
-                Assert.Equal(new[] { name, "CPU", "Intel Core i5-14600K", cost }, Row(rows[p * 8]));
-                Assert.Equal(new[] { name, "Total Cost", "", double.Parse(cost).ToString("N") }, Row(rows[p * 8 + 7]));
+                Assert.Equal(new[] { name, "CPU", "Intel Core i5-14600K", cost }, NcdForm.Row(rows[p * 8]));
+                Assert.Equal(new[] { name, "Total Cost", "", double.Parse(cost).ToString("N") }, NcdForm.Row(rows[p * 8 + 7]));
             }
             Assert.True(ncd.Get<Panel>("pnlCompare").Visible);
             Assert.False(ncd.Get<Panel>("pnlComputers").Visible);
@@ -63,7 +58,7 @@ public class ComputersTests
             ncd.Click("llNavigation_DesignedComputers_LinkClicked");
 
             ListView profiles = ncd.Get<ListView>("lvProfiles");
-            Assert.Equal(new[] { "a.ncdf 5", "b.ncdf 3" }, profiles.Items.Cast<ListViewItem>().Select(i => string.Join(" ", Row(i))).OrderBy(r => r));
+            Assert.Equal(new[] { "a.ncdf 5", "b.ncdf 3" }, profiles.Items.Cast<ListViewItem>().Select(i => string.Join(" ", NcdForm.Row(i))).OrderBy(r => r));
             Assert.Equal("Number of Computers Designed: 2", ncd.Get<Label>("lblWelcome_Stats_ComputerDesigned").Text);
 
             LinkLabel openGoto = ncd.Get<LinkLabel>("llComputers_OpenGoto"), delete = ncd.Get<LinkLabel>("llComputers_Delete"), compare = ncd.Get<LinkLabel>("llComputers_Compare");

@@ -15,11 +15,6 @@ public class DesignerTests
         return box.Items.Cast<object>().Select(i => i.ToString()).ToArray();
     }
 
-    static string[] Row(ListViewItem item)
-    {
-        return item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
-    }
-
     /// <summary>
     /// Fills the designer as a user would: a catalogue CPU, a typed "Other" motherboard, one
     /// optical drive and one misc item, 340 in all.
@@ -90,8 +85,8 @@ public class DesignerTests
         {
             Design(ncd);
             ListView drives = ncd.Get<ListView>("lvOD"), misc = ncd.Get<ListView>("lvMISC");
-            Assert.Equal(new[] { "LG", "GH24NSD5", "20" }, Row(drives.Items[0]));
-            Assert.Equal(new[] { "Fan", "Noctua", "NF-A12x25", "30" }, Row(misc.Items[0]));
+            Assert.Equal(new[] { "LG", "GH24NSD5", "20" }, NcdForm.Row(drives.Items[0]));
+            Assert.Equal(new[] { "Fan", "Noctua", "NF-A12x25", "30" }, NcdForm.Row(misc.Items[0]));
 
             ncd.Get<TextBox>("tbOD_Cost").Text = "0";
             ncd.Click("btnOD_Add_Click");
@@ -102,7 +97,7 @@ public class DesignerTests
             Assert.Single(drives.Items);
             ncd.Get<TextBox>("tbOD_Company").Text = "Acme";
             ncd.Click("btnOD_Add_Click");
-            Assert.Equal(new[] { "Acme", "Drive", "20" }, Row(drives.Items[1]));
+            Assert.Equal(new[] { "Acme", "Drive", "20" }, NcdForm.Row(drives.Items[1]));
 
             ncd.Get<TextBox>("tbMISC_Cost").Text = "0";
             ncd.Click("btnMISC_Add_Click");
@@ -136,8 +131,8 @@ public class DesignerTests
             Assert.Equal("Acme", ncd.Get<TextBox>("tbMB_Company").Text);
             Assert.Equal("Board 1", ncd.Get<TextBox>("tbMB_Model").Text);
             Assert.Equal("90", ncd.Get<TextBox>("tbMB_Cost").Text);
-            Assert.Equal(new[] { "LG", "GH24NSD5", "20" }, Row(ncd.Get<ListView>("lvOD").Items.Cast<ListViewItem>().Single()));
-            Assert.Equal(new[] { "Fan", "Noctua", "NF-A12x25", "30" }, Row(ncd.Get<ListView>("lvMISC").Items.Cast<ListViewItem>().Single()));
+            Assert.Equal(new[] { "LG", "GH24NSD5", "20" }, NcdForm.Row(ncd.Get<ListView>("lvOD").Items.Cast<ListViewItem>().Single()));
+            Assert.Equal(new[] { "Fan", "Noctua", "NF-A12x25", "30" }, NcdForm.Row(ncd.Get<ListView>("lvMISC").Items.Cast<ListViewItem>().Single()));
         }
     }
 
@@ -175,7 +170,7 @@ public class DesignerTests
             Design(ncd);
             ncd.Click("llComputerDesigner_GenerateReport_LinkClicked");
 
-            string[][] rows = ncd.Get<ListView>("lvNCDSummary").Items.Cast<ListViewItem>().Select(Row).ToArray();
+            string[][] rows = ncd.Get<ListView>("lvNCDSummary").Items.Cast<ListViewItem>().Select(NcdForm.Row).ToArray();
             Assert.Equal(new[] { "CPU", "Motherboard", "Memory", "Hard Disk", "Case", "Power Supply", "Graphics Card", "Optical Drive", "Fan", "Total Cost" },
                 rows.Select(r => r[0]));
             Assert.Equal(new[] { "CPU", "Intel Core i5-14600K", "200" }, rows[0]);

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using New_Computer_Desginer_v2;
 using Xunit;
@@ -80,6 +81,12 @@ public sealed class NcdForm : IDisposable
                 ? new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, 0, 0, 0)
                 : (object)EventArgs.Empty;
         Call(handler, Form, e);
+    }
+
+    /// <summary>The texts of a list row, its columns in order.</summary>
+    public static string[] Row(System.Windows.Forms.ListViewItem item)
+    {
+        return item.SubItems.Cast<System.Windows.Forms.ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
     }
 
     public T Get<T>(string field)
