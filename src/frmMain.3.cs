@@ -328,7 +328,24 @@ namespace New_Computer_Desginer_v2
         {
             foreach (ListViewItem Item in lvReports.SelectedItems)
             {
-                Process.Start(appReports + Item.SubItems[2].Text);
+                open_in_browser(appReports + Item.SubItems[2].Text);
+            }
+        }
+
+        /// <summary>
+        /// Hands a file or an address to the desktop's browser. On Unix it starts xdg-open with the
+        /// target as its one argument, backslashes turned into "/", as Mono's shell execute does not
+        /// reach it; elsewhere the shell opens the target.
+        /// </summary>
+        private void open_in_browser(string target)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Process.Start("xdg-open", "\"" + target.Replace('\\', '/') + "\"");
+            }
+            else
+            {
+                Process.Start(target);
             }
         }
 
@@ -906,7 +923,7 @@ namespace New_Computer_Desginer_v2
 
         private void linkLabel1_LinkClicked_6(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process.Start("http://project-home.example");
+            open_in_browser("http://project-home.example");
         }
 
         private void llNavigation_Computers_NewProfile_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
