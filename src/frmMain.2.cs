@@ -170,7 +170,10 @@ namespace New_Computer_Desginer_v2
                 // this point, the writer is left open and the file may be partial.
                 writer.Close();
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("An error occured while saving this profile. The error was:\n" + ex.Message);
+            }
         }
 
         private void llNCD_Main_Register_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -786,8 +789,9 @@ namespace New_Computer_Desginer_v2
 
         /// <summary>
         /// Costs are validated by trying to parse them. Any text Convert.ToDecimal rejects,
-        /// including an empty box, is replaced by "0.0". Setting Text raises this event again, but
-        /// "0.0" parses, so it stops after one repeat. Parsing follows the current culture. The
+        /// including an empty box, is replaced by zero written as "0.0" in the current culture
+        /// ("0,0" where the comma is the decimal mark). Setting Text raises this event again, but
+        /// that zero parses, so it stops after one repeat. Parsing follows the current culture. The
         /// eight cost handlers below behave the same way.
         /// </summary>
         private void tbCPU_Cost_TextChanged(object sender, EventArgs e)
@@ -798,7 +802,7 @@ namespace New_Computer_Desginer_v2
             }
             catch
             {
-                tbCPU_Cost.Text = "0.0";
+                tbCPU_Cost.Text = (0.0M).ToString("0.0");
             }
         }
 
@@ -819,7 +823,7 @@ namespace New_Computer_Desginer_v2
             }
             catch
             {
-                tbMB_Cost.Text = "0.0";
+                tbMB_Cost.Text = (0.0M).ToString("0.0");
             }
         }
 
@@ -831,7 +835,7 @@ namespace New_Computer_Desginer_v2
             }
             catch
             {
-                tbMEM_Cost.Text = "0.0";
+                tbMEM_Cost.Text = (0.0M).ToString("0.0");
             }
         }
 
@@ -843,7 +847,7 @@ namespace New_Computer_Desginer_v2
             }
             catch
             {
-                tbHD_Cost.Text = "0.0";
+                tbHD_Cost.Text = (0.0M).ToString("0.0");
             }
         }
 
@@ -855,7 +859,7 @@ namespace New_Computer_Desginer_v2
             }
             catch
             {
-                tbCASE_Cost.Text = "0.0";
+                tbCASE_Cost.Text = (0.0M).ToString("0.0");
             }
         }
 
@@ -867,7 +871,7 @@ namespace New_Computer_Desginer_v2
             }
             catch
             {
-                tbPSU_Cost.Text = "0.0";
+                tbPSU_Cost.Text = (0.0M).ToString("0.0");
             }
         }
 
@@ -879,7 +883,7 @@ namespace New_Computer_Desginer_v2
             }
             catch
             {
-                tbGPU_Cost.Text = "0.0";
+                tbGPU_Cost.Text = (0.0M).ToString("0.0");
             }
         }
 
@@ -891,7 +895,7 @@ namespace New_Computer_Desginer_v2
             }
             catch
             {
-                tbOD_Cost.Text = "0.0";
+                tbOD_Cost.Text = (0.0M).ToString("0.0");
             }
         }
 
@@ -903,7 +907,7 @@ namespace New_Computer_Desginer_v2
             }
             catch
             {
-                tbMISC_Cost.Text = "0.0";
+                tbMISC_Cost.Text = (0.0M).ToString("0.0");
             }
         }
 

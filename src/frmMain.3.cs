@@ -369,7 +369,7 @@ namespace New_Computer_Desginer_v2
             {
                 string newfile = sfdExport.FileName;
                 // Exports the first selected report. The Export link is only enabled when exactly
-                // one report is selected. Copy errors are ignored, and an existing target is
+                // one report is selected. A copy error is shown, and an existing target is
                 // overwritten after the dialog has asked.
                 string oldfile = appReports + lvReports.SelectedItems[0].SubItems[2].Text;
 
@@ -377,9 +377,9 @@ namespace New_Computer_Desginer_v2
                 {
                     File.Copy(oldfile, newfile, true);
                 }
-                catch 
+                catch (Exception ex)
                 {
-                    
+                    MessageBox.Show("An error occured while exporting the report. The error was:\n" + ex.Message);
                 }
             }
             sfdExport.Dispose();
@@ -486,7 +486,7 @@ namespace New_Computer_Desginer_v2
                     onclose_savesettings = 0;
                     Application.Restart();
                 }
-                catch (Win32Exception err)
+                catch (Exception err)
                 {
                     MessageBox.Show("The application encounted an error while resetting your settings. The error was:\n" + err.Message);
                 }

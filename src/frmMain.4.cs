@@ -13,7 +13,7 @@ namespace New_Computer_Desginer_v2
             computerdesigner_generatereport();
 
             // Any failure while writing the report, such as a name that is not a valid file name,
-            // is swallowed. The form then returns to the design screen as if the save had worked.
+            // is shown, and the form stays on the save report screen with the title kept.
             try
             {
                 // The file name is the report title as typed, appended straight onto appReports.
@@ -26,7 +26,7 @@ namespace New_Computer_Desginer_v2
                 html.WriteLine("<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">");
                 html.WriteLine("<html xmlns=\"http://www.w3.org/1999/xhtml\">");
                 html.WriteLine("<head>");
-                html.WriteLine("<meta http-equiv=\"Content-Type\" content=\"text/html; charset=iso-8859-1\" />");
+                html.WriteLine("<meta http-equiv=\"Content-Type\" content=\"text/html; charset=utf-8\" />");
                 html.WriteLine("<title>New Computer Designer Report</title>");
                 html.WriteLine("</head>");
 
@@ -44,9 +44,8 @@ namespace New_Computer_Desginer_v2
 
                 html.WriteLine("<div id=\"header\">");
                 html.WriteLine("<h2>New Computer Designer Report</h2>");
-                // The title is written as raw text, so characters such as < or & in it become part
-                // of the markup.
-                html.WriteLine("<h3>Computer Name: " + computerName + "</h3>");
+                // The title is HTML-encoded, so characters such as < or & in it show as typed.
+                html.WriteLine("<h3>Computer Name: " + System.Net.WebUtility.HtmlEncode(computerName) + "</h3>");
                 html.WriteLine("</div>");
                 html.WriteLine("<hr />");
                 html.WriteLine("<div id=\"comps\">");
@@ -81,9 +80,13 @@ namespace New_Computer_Desginer_v2
                 html.Close();
                 html.Dispose();  // Releases the object being used by StreamWriter.
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("An error occured while saving the report. The error was:\n" + ex.Message);
+                return;
+            }
 
-            // The title is cleared even when the save failed, so the next report starts blank.
+            // The title is cleared once the report is saved, so the next report starts blank.
             tbSaveReport_Title.Text = "";
 
             //Go back to the NCD Design interface...

@@ -318,7 +318,11 @@ namespace New_Computer_Desginer_v2 {
                     // The file written just above holds the in-memory count plus one; without this
                     // step the next save on this run would add a second increment on top of it.
                     stat_numberofuses = stat_numberofuses-1;
-                    ncd_stats("load");
+                    // A save that could not write the file is not reloaded, as the load would
+                    // save again without end.
+                    if (File.Exists(ncd_statsfile)) {
+                        ncd_stats("load");
+                    }
                 }
 
             } else if (action == "save") {
@@ -673,8 +677,8 @@ namespace New_Computer_Desginer_v2 {
                 lvReports.SelectedItems.Clear();
                 load_reports();
             } else if (pnlName == "save_report") {
-                pnlReports.Visible = true;
-                pnlReports.Dock = DockStyle.Fill;
+                pnlSaveReport.Visible = true;
+                pnlSaveReport.Dock = DockStyle.Fill;
             } else if (pnlName == "settings") {
                 pnlSettings.Visible = true;
                 pnlSettings.Dock = DockStyle.Fill;
@@ -705,8 +709,9 @@ namespace New_Computer_Desginer_v2 {
             // earlier design.
             new_document();
             Application.DoEvents();
+            XmlReader comp_load = null;
             try {
-                XmlReader comp_load = XmlReader.Create(file);
+                comp_load = XmlReader.Create(file);
                 comp_load.ReadToFollowing("CPU");
                 // SelectedItem selects nothing when the value is not in the list; the Text checks
                 // below then treat it as a free-text entry.
@@ -888,7 +893,11 @@ namespace New_Computer_Desginer_v2 {
 
                 comp_load.Close();
             }
-            catch (Exception) {
+            catch (Exception ex) {
+                if (comp_load != null) {
+                    comp_load.Close();
+                }
+                MessageBox.Show("An error occured while opening this profile. The error was:\n" + ex.Message);
                 return;
             }
         }

@@ -106,6 +106,24 @@ public class DesignerTests
             ncd.Click("btnMISC_Add_Click");
             Assert.Single(misc.Items);
 
+            // Where the comma is the decimal mark, a cleared cost becomes a zero that Add reads.
+            var culture = System.Globalization.CultureInfo.CurrentCulture;
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            try
+            {
+                ncd.Get<TextBox>("tbMISC_Model").Text = "NF-A12x25";
+                ncd.Get<TextBox>("tbMISC_Cost").Text = "";
+                ncd.Click("btnMISC_Add_Click");
+                ncd.Get<TextBox>("tbOD_Cost").Text = "";
+                ncd.Click("btnOD_Add_Click");
+            }
+            finally
+            {
+                System.Globalization.CultureInfo.CurrentCulture = culture;
+            }
+            Assert.Single(misc.Items);
+            Assert.Equal(2, drives.Items.Count);
+
             drives.Items[0].Selected = true;
             Assert.True(ncd.Get<Button>("btnOD_Remove").Enabled);
             misc.Items[0].Selected = true;

@@ -89,6 +89,11 @@ public class StartTests
 
             Assert.Equal((int)first.Element("NumberOfUses") + 1, (int)second.Element("NumberOfUses"));
             Assert.Equal((string)first.Element("FirstUse"), (string)second.Element("FirstUse"));
+
+            // A stats file that cannot be written still lets the program start.
+            ncd.Form = ncd.Create();
+            NcdForm.Set(ncd.Form, "ncd_statsfile", ncd.Root + "Missing/stats.xml");
+            Assert.True(ncd.Load().Get<Panel>("pnlWelcome").Visible);
         }
     }
 }
