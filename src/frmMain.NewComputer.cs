@@ -798,7 +798,7 @@ namespace New_Computer_Desginer_v2
         {
             try
             {
-                Decimal bleh1 = Convert.ToDecimal(tbCPU_Cost.Text);
+                Convert.ToDecimal(tbCPU_Cost.Text);
             }
             catch
             {
@@ -819,7 +819,7 @@ namespace New_Computer_Desginer_v2
         {
             try
             {
-                Decimal bleh2 = Convert.ToDecimal(tbMB_Cost.Text);
+                Convert.ToDecimal(tbMB_Cost.Text);
             }
             catch
             {
@@ -831,7 +831,7 @@ namespace New_Computer_Desginer_v2
         {
             try
             {
-                Decimal bleh3 = Convert.ToDecimal(tbMEM_Cost.Text);
+                Convert.ToDecimal(tbMEM_Cost.Text);
             }
             catch
             {
@@ -843,7 +843,7 @@ namespace New_Computer_Desginer_v2
         {
             try
             {
-                Decimal bleh4 = Convert.ToDecimal(tbHD_Cost.Text);
+                Convert.ToDecimal(tbHD_Cost.Text);
             }
             catch
             {
@@ -855,7 +855,7 @@ namespace New_Computer_Desginer_v2
         {
             try
             {
-                Decimal bleh5 = Convert.ToDecimal(tbCASE_Cost.Text);
+                Convert.ToDecimal(tbCASE_Cost.Text);
             }
             catch
             {
@@ -867,7 +867,7 @@ namespace New_Computer_Desginer_v2
         {
             try
             {
-                Decimal bleh6 = Convert.ToDecimal(tbPSU_Cost.Text);
+                Convert.ToDecimal(tbPSU_Cost.Text);
             }
             catch
             {
@@ -879,7 +879,7 @@ namespace New_Computer_Desginer_v2
         {
             try
             {
-                Decimal bleh7 = Convert.ToDecimal(tbGPU_Cost.Text);
+                Convert.ToDecimal(tbGPU_Cost.Text);
             }
             catch
             {
@@ -891,7 +891,7 @@ namespace New_Computer_Desginer_v2
         {
             try
             {
-                Decimal bleh8 = Convert.ToDecimal(tbOD_Cost.Text);
+                Convert.ToDecimal(tbOD_Cost.Text);
             }
             catch
             {
@@ -903,7 +903,7 @@ namespace New_Computer_Desginer_v2
         {
             try
             {
-                Decimal bleh9 = Convert.ToDecimal(tbMISC_Cost.Text);
+                Convert.ToDecimal(tbMISC_Cost.Text);
             }
             catch
             {
