@@ -967,8 +967,8 @@ namespace New_Computer_Desginer_v2
                 Decimal caseCost = Convert.ToDecimal(tbCASE_Cost.Text);
                 Decimal psuCost = Convert.ToDecimal(tbPSU_Cost.Text);
                 Decimal gpuCost = Convert.ToDecimal(tbGPU_Cost.Text);
-                Decimal odCost = (Decimal)0.0;
-                Decimal miscCost = (Decimal)0.0;
+                Decimal odCost = 0M;
+                Decimal miscCost = 0M;
                 // An empty list leaves the drive subtotal at 0.
                 if (lvOD.Items.Count > 0)
                 {
