@@ -17,7 +17,7 @@ namespace New_Computer_Desginer_v2 {
         /// <summary>
         /// The current product version.
         /// </summary>
-        public string ncd_productversion = Application.ProductVersion.ToString();
+        public string ncd_productversion = Application.ProductVersion;
         /// <summary>
         /// The product name, shown as the window title.
         /// </summary>
@@ -165,7 +165,7 @@ namespace New_Computer_Desginer_v2 {
                 tbWelcome_Credits.Text = credits.ReadToEnd();
                 credits.Close();
             } catch (Exception cex) {
-                tbWelcome_Credits.Text = "An error occured while loading credits: \n" + cex.Message.ToString();
+                tbWelcome_Credits.Text = "An error occured while loading credits: \n" + cex.Message;
             }
             // Major version 6 and above means Vista or later; older Windows get the font
             // substitution for every control tree.
