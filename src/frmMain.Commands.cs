@@ -883,8 +883,7 @@ namespace New_Computer_Desginer_v2
                     // Writes the registration file that registration() reads. Only
                     // Win32Exception is caught, so other errors, such as an I/O error or a
                     // missing folder, are passed on to the caller.
-                    string path = ncd_registerfile;
-                    XmlWriter writer = XmlWriter.Create(path, settings);
+                    XmlWriter writer = XmlWriter.Create(ncd_registerfile, settings);
 
                     writer.WriteStartDocument();
                     writer.WriteStartElement("NewComputerDesigner");
