@@ -444,7 +444,7 @@ namespace New_Computer_Desginer_v2 {
                     cbCPU_Company.Items.Add(comp_data.GetAttribute("Company_Name"));
                 }
                 comp_data.Close();
-            } catch (Exception ex) {
+            } catch (Exception) {
 
             }
             // "Other" is added even when the data file fails to load, so the user can always enter
@@ -464,7 +464,7 @@ namespace New_Computer_Desginer_v2 {
                     cbMB_Company.Items.Add(comp_data.GetAttribute("Company_Name"));
                 }
                 comp_data.Close();
-            } catch (Exception ex) {
+            } catch (Exception) {
 
             }
             cbMB_Company.Sorted = false;
@@ -482,7 +482,7 @@ namespace New_Computer_Desginer_v2 {
                     cbMEM_Company.Items.Add(comp_data.GetAttribute("Company_Name"));
                 }
                 comp_data.Close();
-            } catch (Exception ex) {
+            } catch (Exception) {
 
             }
             cbMEM_Company.Sorted = false;
@@ -500,7 +500,7 @@ namespace New_Computer_Desginer_v2 {
                     cbHD_Company.Items.Add(comp_data.GetAttribute("Company_Name"));
                 }
                 comp_data.Close();
-            } catch (Exception ex) {
+            } catch (Exception) {
 
             }
             cbHD_Company.Sorted = false;
@@ -518,7 +518,7 @@ namespace New_Computer_Desginer_v2 {
                     cbCASE_Company.Items.Add(comp_data.GetAttribute("Company_Name"));
                 }
                 comp_data.Close();
-            } catch (Exception ex) {
+            } catch (Exception) {
 
             }
             cbCASE_Company.Sorted = false;
@@ -536,7 +536,7 @@ namespace New_Computer_Desginer_v2 {
                     cbPSU_Company.Items.Add(comp_data.GetAttribute("Company_Name"));
                 }
                 comp_data.Close();
-            } catch (Exception ex) {
+            } catch (Exception) {
 
             }
             cbPSU_Company.Sorted = false;
@@ -554,7 +554,7 @@ namespace New_Computer_Desginer_v2 {
                     cbGPU_Company.Items.Add(comp_data.GetAttribute("Company_Name"));
                 }
                 comp_data.Close();
-            } catch (Exception ex) {
+            } catch (Exception) {
 
             }
             cbGPU_Company.Sorted = false;
@@ -572,7 +572,7 @@ namespace New_Computer_Desginer_v2 {
                     cbOD_Company.Items.Add(comp_data.GetAttribute("Company_Name"));
                 }
                 comp_data.Close();
-            } catch (Exception ex) {
+            } catch (Exception) {
 
             }
             cbOD_Company.Sorted = false;
