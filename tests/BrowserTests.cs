@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Xunit;
 
 /// <summary>
-/// Jobs 13 and 19: Open In Browser and the Home Page link hand their target to xdg-open.
+/// Open In Browser and the Home Page link hand their target to xdg-open.
 /// </summary>
 public class BrowserTests
 {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Xunit;
 
 /// <summary>
-/// Job 15: registration.
+/// Registration.
 /// </summary>
 public class RegistrationTests
 {

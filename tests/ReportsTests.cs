@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Xunit;
 
 /// <summary>
-/// Job 13: the reports list and the links that its selection enables.
+/// The reports list and the links that its selection enables.
 /// </summary>
 public class ReportsTests
 {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Xunit;
 
 /// <summary>
-/// Job 18: the Viewer link shows only when NCD Viewer.exe is beside the program.
+/// The Viewer link shows only when NCD Viewer.exe is beside the program.
 /// </summary>
 public class ViewerTests
 {
